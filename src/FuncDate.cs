@@ -410,8 +410,8 @@ namespace DORMETRO.Common
             string vNumbers = "一二三四五六七八九十";
             string vRst;
             // The prefix index is (day - 1) / 10, so day 10 stays "初十" instead of taking the next
-            // prefix, and 21 gives "廿一". Days 20 and 30 use day / 10 as the prefix index and then
-            // add "十".
+            // prefix, and 21 gives "廿一". Days 20 and 30 take their digit from vNumbers and then
+            // add "十", giving "二十" and "三十".
             if (pDay != 20 && pDay != 30)
             {
                 vRst = vTens.Substring((pDay - 1) / 10, 1);
@@ -419,7 +419,7 @@ namespace DORMETRO.Common
             }
             else
             {
-                vRst = vTens.Substring(pDay / 10, 1);
+                vRst = vNumbers.Substring(pDay / 10 - 1, 1);
                 vRst += "十";
             }
             return vRst;
@@ -586,7 +586,7 @@ namespace DORMETRO.Common
                     vBaseDays = (uint)LunarYearDays(pYear);
                 }
 
-                vBaseDays = LunarMonthDays(pYear, pMonth);
+                vBaseDays = LunarMonthDays(pYear, pMonth) & 0xffff;
                 // The leap month comes right after its base month. Once the base month is taken
                 // off, its leap twin is taken off too before moving to the next month.
                 while (pSpanDays >= vBaseDays) //取月
@@ -601,7 +601,7 @@ namespace DORMETRO.Common
                         pSpanDays = pSpanDays - vBaseDays;
                     }
                     pMonth++;
-                    vBaseDays = LunarMonthDays(pYear, pMonth);
+                    vBaseDays = LunarMonthDays(pYear, pMonth) & 0xffff;
                 }
                 // pDay starts at 1, so a remaining span of 0 is day 1.
                 pDay = (ushort)(pDay + pSpanDays);  //剩余值做天
