@@ -69,9 +69,8 @@ namespace DORMETRO.Common
             Random r = new Random();
             for (int i = 1; i < pLength + 1; i++)
             {
-                // Next(9) returns 0 to 8, so the digit 9 never appears. A pLength of 0 or less
-                // returns an empty string.
-                int iRandom = r.Next(9);
+                // Next(10) returns 0 to 9. A pLength of 0 or less returns an empty string.
+                int iRandom = r.Next(10);
                 sb.AppendFormat("{0}", iRandom);
             }
 
