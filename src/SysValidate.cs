@@ -13,6 +13,8 @@ namespace DORMETRO.Common
 		private static Regex RegEmail = new Regex("^[\\w-]+@[\\w-]+\\.(com|net|org|edu|mil|tv|biz|info)$");
 		private static Regex RegCHZN = new Regex("[一-龥]");
 		private static Regex RegIP = new Regex(@"^((25[0-5]|2[0-4]\d|1?\d{1,2})\.){3}(25[0-5]|2[0-4]\d|1?\d{1,2})$");
+		private static Regex RegTel = new Regex(@"^(\d{3,4}-)?\d{7,8}$");
+		private static Regex RegZip = new Regex(@"^\d{6}$");
 		
 		public static bool IsInt(string pIntValue)
 		{
@@ -153,13 +155,15 @@ namespace DORMETRO.Common
 		// 判断电话格式
 		public static bool IsTel(string pTel)
 		{
-			return true;
+			Match m = RegTel.Match(pTel);
+			return m.Success;
 		}
 
 		// 判断邮编格式
 		public static bool IsZip(string pZip)
 		{
-			return true;
+			Match m = RegZip.Match(pZip);
+			return m.Success;
 		}
 
 		// 判断电子邮箱格式

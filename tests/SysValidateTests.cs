@@ -57,7 +57,9 @@ namespace DORMETRO.Common.Tests
 			Assert.True(SysValidate.IsIP("127.0.0.1"));
 			Assert.False(SysValidate.IsIP("256.0.0.1"));
 			Assert.True(SysValidate.IsTel("010-12345678"));
+			Assert.False(SysValidate.IsTel("12-3456"));
 			Assert.True(SysValidate.IsZip("100000"));
+			Assert.False(SysValidate.IsZip("5180"));
 		}
 	}
 }
