@@ -25,17 +25,17 @@ namespace DORMETRO.Common
             char ch;
             string strReturn = string.Empty;
 
-            System.Random aRandom = new Random();
+            System.Random aRandom = new Random(Guid.NewGuid().GetHashCode());
 
-            // Always five characters. A fresh Random is seeded from the clock, so calls made close
-            // together can return the same code.
+            // Always five characters. Each Random gets its own seed, so calls made close together
+            // do not repeat a code.
             for (int j = 0; j < 5; j++)
             {
                 i = aRandom.Next();
-                // Parity picks the branch, so the value used afterward is biased. The digit branch
-                // only ever yields 0, 2, 4, 6 or 8, because an even i gives an even i % 10.
-                if (i % 2 == 0) ch = (char)('0' + (ushort)(i % 10));
-                else ch = (char)('A' + (ushort)(i % 26));
+                // Parity picks the branch and the rest of i picks the character, so every digit and
+                // letter can appear.
+                if (i % 2 == 0) ch = (char)('0' + (ushort)((i / 2) % 10));
+                else ch = (char)('A' + (ushort)((i / 2) % 26));
 
                 strReturn += ch.ToString();
             }
@@ -45,10 +45,9 @@ namespace DORMETRO.Common
 
         public static string GetRandom(int pLength)
         {
-            // Two hex characters per byte, so an odd pLength gives one character fewer than asked.
-            // For example, 7 gives 3 bytes and 6 characters. A negative value makes the array
-            // allocation throw.
-            byte[] r = new byte[pLength / 2];
+            // Two hex characters per byte. An odd pLength takes one byte more and drops the last
+            // character, so 7 gives 4 bytes and 7 characters. A negative value throws.
+            byte[] r = new byte[(pLength + 1) / 2];
             RNGCryptoServiceProvider rd = new RNGCryptoServiceProvider(); //RNGCryptoServiceProvider：实现使用加密服务提供程序 (CSP) 提供的实现了加密随机数生成器 (RNG) 的类。
             // GetNonZeroBytes never yields 00, so each pair ranges from 01 to FF and the output
             // never contains "00" on a byte boundary.
@@ -59,14 +58,14 @@ namespace DORMETRO.Common
                 //Convert to Hex string 
                 sb.Append(string.Format("{0:X2}", r[i]));
             }
-            return sb.ToString();
+            return sb.ToString(0, pLength);
         }
 
         public static string GetRandomNum(int pLength)
         {
             StringBuilder sb = new StringBuilder(pLength);
-            // Seeded from the clock, so calls close together can repeat the same digits.
-            Random r = new Random();
+            // Seeded apart from the clock, so calls close together do not repeat the same digits.
+            Random r = new Random(Guid.NewGuid().GetHashCode());
             for (int i = 1; i < pLength + 1; i++)
             {
                 // Next(10) returns 0 to 9. A pLength of 0 or less returns an empty string.

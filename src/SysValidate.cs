@@ -8,9 +8,9 @@ namespace DORMETRO.Common
 	{
 		private static Regex RegNumber = new Regex("^[0-9]+$");
 		private static Regex RegNumberSign = new Regex("^[+-]?[0-9]+$");
-		private static Regex RegDecimal = new Regex("^[0-9]+[.]?[0-9]+$");
-		private static Regex RegDecimalSign = new Regex("^[+-]?[0-9]+[.]?[0-9]+$");
-		private static Regex RegEmail = new Regex("^[\\w-]+@[\\w-]+\\.(com|net|org|edu|mil|tv|biz|info)$");
+		private static Regex RegDecimal = new Regex("^[0-9]+([.][0-9]+)?$");
+		private static Regex RegDecimalSign = new Regex("^[+-]?[0-9]+([.][0-9]+)?$");
+		private static Regex RegEmail = new Regex("^[\\w-]+(\\.[\\w-]+)*@[\\w-]+(\\.[\\w-]+)*\\.(com|net|org|edu|mil|tv|biz|info|[a-z]{2})$");
 		private static Regex RegCHZN = new Regex("[一-龥]");
 		private static Regex RegIP = new Regex(@"^((25[0-5]|2[0-4]\d|1?\d{1,2})\.){3}(25[0-5]|2[0-4]\d|1?\d{1,2})$");
 		private static Regex RegTel = new Regex(@"^(\d{3,4}-)?\d{7,8}$");
@@ -58,7 +58,7 @@ namespace DORMETRO.Common
 			for (int i=0;i<pValue.Length;i++)
 			{
 				int ascii_code = System.Text.Encoding.ASCII.GetBytes(FuncString.GetSubString(pValue,i,1))[0];
-				if ( ascii_code < 65 || ascii_code > 122 )
+				if ( ascii_code < 65 || ascii_code > 122 || (ascii_code > 90 && ascii_code < 97) )
 				{
 					return false;
 				}
@@ -90,21 +90,25 @@ namespace DORMETRO.Common
 			if (theFlag!="")
 			{
 				theYear = s.Substring(0,s.IndexOf(theFlag));
-				if (theYear.Length != 4)
+				if (theYear.Length != 4 || !IsNumeric(theYear))
 				{
 					return false;
 				}
 
 				s = s.Substring(s.IndexOf(theFlag)+1);
+				if (s.IndexOf(theFlag) < 0)
+				{
+					return false;
+				}
 				theMonth = s.Substring(0,s.IndexOf(theFlag));
-				if (theMonth.Length!=2 || System.Convert.ToInt16(theMonth)>12)
+				if (theMonth.Length!=2 || !IsNumeric(theMonth) || System.Convert.ToInt16(theMonth)>12)
 				{
 					return false;
 				}
 
 				s = s.Substring(s.IndexOf(theFlag)+1);
 				theDay = s;
-				if (theDay.Length!=2 || System.Convert.ToInt16(theDay)>31)
+				if (theDay.Length!=2 || !IsNumeric(theDay) || System.Convert.ToInt16(theDay)>31)
 				{
 					return false;
 				}

@@ -11,6 +11,11 @@ namespace DORMETRO.Common.Tests
 		public void RandomCodesAndDigitStrings()
 		{
 			Assert.Matches("^[0-9A-Z]{5}$", CommonFunc.GetRandom());
+			string vCodes = "";
+			for (int i = 0; i < 200; i++)
+				vCodes += CommonFunc.GetRandom();
+			Assert.Contains('1', vCodes);
+			Assert.Contains('B', vCodes);
 			Assert.Matches("^[0-9A-F]{8}$", CommonFunc.GetRandom(8));
 			Assert.Matches("^[0-9]{20}$", CommonFunc.RndNumRNG(20));
 			string vDigits = CommonFunc.GetRandomNum(3000);

@@ -15,8 +15,10 @@ namespace DORMETRO.Common.Tests
 			Assert.False(SysValidate.IsNumeric("-123"));
 			Assert.True(SysValidate.IsNumericSign("-123"));
 			Assert.True(SysValidate.IsDecimal("12.5"));
+			Assert.True(SysValidate.IsDecimal("5"));
 			Assert.False(SysValidate.IsDecimal("-12.5"));
 			Assert.True(SysValidate.IsDecimalSign("-12.5"));
+			Assert.True(SysValidate.IsDecimalSign("-5"));
 			Assert.False(SysValidate.IsDecimalSign("1.2.5"));
 		}
 
@@ -42,6 +44,9 @@ namespace DORMETRO.Common.Tests
 		[InlineData("20230101")]
 		[InlineData("2023-13-01")]
 		[InlineData("1899-12-31")]
+		[InlineData("2024-05")]
+		[InlineData("2024-ab-01")]
+		[InlineData("abcd-01-01")]
 		public void DateTextRejections(string pValue)
 		{
 			Assert.False(SysValidate.IsDate(pValue));
@@ -54,6 +59,7 @@ namespace DORMETRO.Common.Tests
 			Assert.False(SysValidate.CheckRegEx("123abc", "^[a-z]+[0-9]+$"));
 			Assert.True(SysValidate.IsEmail("user@example.com"));
 			Assert.False(SysValidate.IsEmail("user@example"));
+			Assert.True(SysValidate.IsEmail("first.last@mail.example.cn"));
 			Assert.True(SysValidate.IsIP("127.0.0.1"));
 			Assert.False(SysValidate.IsIP("256.0.0.1"));
 			Assert.True(SysValidate.IsTel("010-12345678"));
