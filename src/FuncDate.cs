@@ -3,7 +3,7 @@ namespace DORMETRO.Common
 {
     public class FuncDate
     {
-        static private bool IsRuYear(DateTime pDate)
+        static private bool IsLeapYear(DateTime pDate)
         {
             // Gregorian rule: 1900 is not a leap year, 2000 is.
             int vYear = pDate.Year;
@@ -12,7 +12,7 @@ namespace DORMETRO.Common
             else  return false;
         }
         
-        static private bool IsRuYear(int pYear)
+        static private bool IsLeapYear(int pYear)
         {
             //除以400余数为0，或者除以4余数为0且除以100余数不为0，则为闰年
             if (pYear % 400 == 0 || (pYear % 4 == 0 && pYear % 100 != 0)) return true;
@@ -22,7 +22,7 @@ namespace DORMETRO.Common
         static public int GetDaysOfYear(int pYear)
         {
             int i = 0;
-            if (IsRuYear(pYear)) i = 366;
+            if (IsLeapYear(pYear)) i = 366;
             else i = 365;
 
             return i;
@@ -31,7 +31,7 @@ namespace DORMETRO.Common
         static public int GetDaysOfYear(DateTime pDate)
         {
             int vYear = pDate.Year;
-            if (IsRuYear(vYear)) return 366;
+            if (IsLeapYear(vYear)) return 366;
             else return 365;
         }
 
@@ -45,7 +45,7 @@ namespace DORMETRO.Common
                     vDays = 31;
                     break;
                 case 2:
-                    if (IsRuYear(pYear))
+                    if (IsLeapYear(pYear))
                         vDays = 29;
                     else
                         vDays = 28;
@@ -97,7 +97,7 @@ namespace DORMETRO.Common
                     vDays = 31;
                     break;
                 case 2:
-                    if (IsRuYear(vYear))
+                    if (IsLeapYear(vYear))
                         vDays = 29;
                     else
                         vDays = 28;
@@ -291,37 +291,36 @@ namespace DORMETRO.Common
         static public int GetConstellation(DateTime pDate)
         {
             // Month and day are folded into MMDD, so each sign is one numeric range; for example,
-            // 21 March becomes 321. vYear is reused to hold this value.
-            int vYear = pDate.Year;
+            // 21 March becomes 321.
             int vMonth = pDate.Month;
             int vDay = pDate.Day;
-            vYear = vMonth * 100 + vDay;
+            int vMonthDay = vMonth * 100 + vDay;
 
             // The result indexes ConstellationName, with 0 for 白羊座. The sign that spans New Year
             // (1222 to 119) wraps past 1231, so its test uses || instead of &&.
-            if (vYear >= 321 && vYear <= 419)
+            if (vMonthDay >= 321 && vMonthDay <= 419)
                 return 0;
-            else if (vYear >= 420 && vYear <= 520)
+            else if (vMonthDay >= 420 && vMonthDay <= 520)
                 return 1;
-            else if (vYear >= 521 && vYear <= 620)
+            else if (vMonthDay >= 521 && vMonthDay <= 620)
                 return 2;
-            else if (vYear >= 621 && vYear <= 722)
+            else if (vMonthDay >= 621 && vMonthDay <= 722)
                 return 3;
-            else if (vYear >= 723 && vYear <= 822)
+            else if (vMonthDay >= 723 && vMonthDay <= 822)
                 return 4;
-            else if (vYear >= 823 && vYear <= 922)
+            else if (vMonthDay >= 823 && vMonthDay <= 922)
                 return 5;
-            else if (vYear >= 923 && vYear <= 1022)
+            else if (vMonthDay >= 923 && vMonthDay <= 1022)
                 return 6;
-            else if (vYear >= 1023 && vYear <= 1121)
+            else if (vMonthDay >= 1023 && vMonthDay <= 1121)
                 return 7;
-            else if (vYear >= 1122 && vYear <= 1221)
+            else if (vMonthDay >= 1122 && vMonthDay <= 1221)
                 return 8;
-            else if (vYear >= 1222 || vYear <= 119)
+            else if (vMonthDay >= 1222 || vMonthDay <= 119)
                 return 9;
-            else if (vYear >= 120 && vYear <= 218)
+            else if (vMonthDay >= 120 && vMonthDay <= 218)
                 return 10;
-            else if (vYear >= 219 && vYear <= 320)
+            else if (vMonthDay >= 219 && vMonthDay <= 320)
                 return 11;
 
             return -1;
@@ -354,28 +353,28 @@ namespace DORMETRO.Common
             const ushort START_YEAR = 1901;
             const ushort END_YEAR = 2050;
 
-            byte pMonthDay;
-            int pDay;
-            int pYear = pDate.Year;
-            if (pYear < START_YEAR || pYear > END_YEAR) return -1;
-            int pMonth = pDate.Month;
-            int pIndex = pDay = pDate.Day;
+            byte vTermDays;
+            int vTermDay;
+            int vYear = pDate.Year;
+            if (vYear < START_YEAR || vYear > END_YEAR) return -1;
+            int vMonth = pDate.Month;
+            int vDay = vTermDay = pDate.Day;
             // There is one byte per Gregorian month, 12 per year, starting from 1901.
-            pMonthDay = gLunarHolDay[(pYear - START_YEAR) * 12 + pMonth - 1];
+            vTermDays = gLunarHolDay[(vYear - START_YEAR) * 12 + vMonth - 1];
             // The high nibble counts days back from 15 to the month's first term. The low nibble
             // counts days past 15 to the second term. For example, a high nibble of 10 gives day
             // 5, and a low nibble of 5 gives day 20.
-            if (pDay < 15)
-                pDay = 15 - ((pMonthDay >> 4) & 15);
+            if (vTermDay < 15)
+                vTermDay = 15 - ((vTermDays >> 4) & 15);
             else
-                pDay = (pMonthDay & 15) + 15;
+                vTermDay = (vTermDays & 15) + 15;
             // Day 15 itself goes to the second-term branch. It matches only when the low nibble is
             // 0, and then it returns the even index.
-            if (pIndex == pDay)
-                if (pIndex > 15)
-                    return (pMonth - 1) * 2 + 1;
+            if (vDay == vTermDay)
+                if (vDay > 15)
+                    return (vMonth - 1) * 2 + 1;
                 else
-                    return (pMonth - 1) * 2;
+                    return (vMonth - 1) * 2;
             else
                 return -1;
         }
@@ -434,19 +433,19 @@ namespace DORMETRO.Common
             const ushort START_YEAR = 1901;
             const ushort END_YEAR = 2050;
 
-            ushort pYear = (ushort)pDate.Year;
-            if (pYear < START_YEAR || pYear > END_YEAR) return "";
-            int pHol = GetLunarHolDay(pDate);
-            if (pHol >= 0 && pHol <= 23)
-                return LunarHolDayName[pHol];
+            ushort vYear = (ushort)pDate.Year;
+            if (vYear < START_YEAR || vYear > END_YEAR) return "";
+            int vTerm = GetLunarHolDay(pDate);
+            if (vTerm >= 0 && vTerm <= 23)
+                return LunarHolDayName[vTerm];
             else
             {
-                ushort pMonth, pDay;
+                ushort vMonth, vDay;
                 // The year check above keeps this span non-negative, so the uint cast cannot wrap.
-                uint pSpan = (uint)(pDate - (new DateTime(1901, 1, 1))).Days;   //相差天数
-                // pYear is overwritten with the lunar year and is not read afterwards.
-                CalcLunarDate(out pYear, out pMonth, out pDay, pSpan);
-                return FormatMonth(pMonth, true) + FormatLunarDay(pDay);
+                uint vSpan = (uint)(pDate - (new DateTime(1901, 1, 1))).Days;   //相差天数
+                // vYear is overwritten with the lunar year and is not read afterwards.
+                CalcLunarDate(out vYear, out vMonth, out vDay, vSpan);
+                return FormatMonth(vMonth, true) + FormatLunarDay(vDay);
             }
         }
 
@@ -463,10 +462,10 @@ namespace DORMETRO.Common
             const ushort END_YEAR = 2050;
 
             if (pLunarYear < START_YEAR || pLunarYear > END_YEAR) return 0;
-            // gLunarMonth holds two years per byte. A year at an even offset from 1901 uses the
+            // gLunarLeapMonth holds two years per byte. A year at an even offset from 1901 uses the
             // high nibble, and the next year uses the low nibble. For example, 1903 is offset 2,
             // so it reads byte 1, high nibble; 1904 reads byte 1, low nibble.
-            byte vMonth = gLunarMonth[(pLunarYear - 1901) / 2];
+            byte vMonth = gLunarLeapMonth[(pLunarYear - 1901) / 2];
             if ((pLunarYear - 1901) % 2 == 0)
                 return vMonth >> 4;   //闰
             else
@@ -489,26 +488,26 @@ namespace DORMETRO.Common
             const ushort END_YEAR = 2050;
 
             if (pLunarYear < START_YEAR || pLunarYear > END_YEAR) return 30;
-            ushort vLeapDays = 29, vBit = 16, vType = 0;
+            ushort vMonthDays = 29, vBit = 16, vLeapDays = 0;
             // Each year's value in gLunarMonthDay has one bit per month, counting down from bit
             // 15. Month 1 is bit 15, and month 12 is bit 4 when the year has no leap month.
             vBit = (ushort)(vBit - pLunarMonth);
             // The leap month's bit sits just below its base month, so every later month moves down
             // one bit.
             if (pLunarMonth > GetLeapMonth(pLunarYear) && GetLeapMonth(pLunarYear) > 0) vBit--;
-            if ((gLunarMonthDay[pLunarYear - 1901] & (1 << vBit)) > 0) vLeapDays++;
+            if ((gLunarMonthDay[pLunarYear - 1901] & (1 << vBit)) > 0) vMonthDays++;
             if (pLunarMonth == GetLeapMonth(pLunarYear))
             {
                 // For a leap month 4, month 4 is bit 12, leap 4 is bit 11 and month 5 is bit 10. A
                 // set bit means 30 days, a clear bit 29.
                 if ((gLunarMonthDay[pLunarYear - 1901] & (1 << (vBit - 1))) > 0)
-                    vType = 30;
+                    vLeapDays = 30;
                 else
-                    vType = 29;
+                    vLeapDays = 29;
             }
 
             // If both bits are set, this gives 30 | (30 << 16) = 1966110.
-            return (uint)(vLeapDays | (vType << 16));
+            return (uint)(vMonthDays | (vLeapDays << 16));
         }
 
         /// <summary>
@@ -619,13 +618,13 @@ namespace DORMETRO.Common
             // gives "甲", 2020 % 12 = 4 gives "辰", so the result is "甲辰 龙年". Uses the Gregorian
             // year of pDate as it is. This is an instance method, unlike the rest of the class.
             string vName;
-            string vTens = "甲乙丙丁戊己庚辛壬癸";
-            string vMonths = "子丑寅卯辰巳午未申酉戌亥";
+            string vStems = "甲乙丙丁戊己庚辛壬癸";
+            string vBranches = "子丑寅卯辰巳午未申酉戌亥";
             string vAnimals = "鼠牛虎兔龙蛇马羊猴鸡狗猪";
 
             int vYear = pDate.Year;
-            vName = vTens.Substring((vYear - 4) % 10, 1);
-            vName += vMonths.Substring((vYear - 4) % 12, 1);
+            vName = vStems.Substring((vYear - 4) % 10, 1);
+            vName += vBranches.Substring((vYear - 4) % 12, 1);
             vName += " ";
             vName += vAnimals.Substring((vYear - 4) % 12, 1);
             vName += "年";
@@ -670,7 +669,7 @@ namespace DORMETRO.Common
             22224, 19160, 18864, 42168, 42160, 43600, 46376, 27936, 44448, 21936
         };
         //农历闰月
-        static byte[] gLunarMonth = {
+        static byte[] gLunarLeapMonth = {
             0x00, 0x50, 0x04, 0x00, 0x20, 0x60, 0x05, 0x00, 0x20, 0x70, 0x05, 0x00,
             0x40, 0x02, 0x06, 0x00, 0x50, 0x03, 0x07, 0x00, 0x60, 0x04, 0x00, 0x20,
             0x70, 0x05, 0x00, 0x30, 0x80, 0x06, 0x00, 0x40, 0x03, 0x07, 0x00, 0x50,
