@@ -350,9 +350,6 @@ namespace DORMETRO.Common
         {
             // Returns the solar term index 0 to 23 into LunarHolDayName when pDate is a term day,
             // otherwise -1. Each Gregorian month has two terms.
-            const ushort START_YEAR = 1901;
-            const ushort END_YEAR = 2050;
-
             byte vTermDays;
             int vTermDay;
             int vYear = pDate.Year;
@@ -430,9 +427,6 @@ namespace DORMETRO.Common
         /// </summary>
         static public string GetLunarHolDayName(DateTime pDate)
         {
-            const ushort START_YEAR = 1901;
-            const ushort END_YEAR = 2050;
-
             ushort vYear = (ushort)pDate.Year;
             if (vYear < START_YEAR || vYear > END_YEAR) return "";
             int vTerm = GetLunarHolDay(pDate);
@@ -442,7 +436,7 @@ namespace DORMETRO.Common
             {
                 ushort vMonth, vDay;
                 // The year check above keeps this span non-negative, so the uint cast cannot wrap.
-                uint vSpan = (uint)(pDate - (new DateTime(1901, 1, 1))).Days;   //相差天数
+                uint vSpan = (uint)(pDate - (new DateTime(START_YEAR, 1, 1))).Days;   //相差天数
                 // vYear is overwritten with the lunar year and is not read afterwards.
                 CalcLunarDate(out vYear, out vMonth, out vDay, vSpan);
                 return FormatMonth(vMonth, true) + FormatLunarDay(vDay);
@@ -458,15 +452,12 @@ namespace DORMETRO.Common
         {
             // Returns the number of the month that the leap month repeats. Returns 0 when the year
             // has no leap month or is out of range.
-            const ushort START_YEAR = 1901;
-            const ushort END_YEAR = 2050;
-
             if (pLunarYear < START_YEAR || pLunarYear > END_YEAR) return 0;
             // gLunarLeapMonth holds two years per byte. A year at an even offset from 1901 uses the
             // high nibble, and the next year uses the low nibble. For example, 1903 is offset 2,
             // so it reads byte 1, high nibble; 1904 reads byte 1, low nibble.
-            byte vMonth = gLunarLeapMonth[(pLunarYear - 1901) / 2];
-            if ((pLunarYear - 1901) % 2 == 0)
+            byte vMonth = gLunarLeapMonth[(pLunarYear - START_YEAR) / 2];
+            if ((pLunarYear - START_YEAR) % 2 == 0)
                 return vMonth >> 4;   //闰
             else
                 return vMonth & 15;
@@ -484,9 +475,6 @@ namespace DORMETRO.Common
             // length (29 or 30). The high 16 bits hold the leap month length (29 or 30) only when
             // pLunarMonth is the year's leap month, and 0 otherwise. Years out of range return a
             // bare 30.
-            const ushort START_YEAR = 1901;
-            const ushort END_YEAR = 2050;
-
             if (pLunarYear < START_YEAR || pLunarYear > END_YEAR) return 30;
             ushort vMonthDays = 29, vBit = 16, vLeapDays = 0;
             // Each year's value in gLunarMonthDay has one bit per month, counting down from bit
@@ -495,12 +483,12 @@ namespace DORMETRO.Common
             // The leap month's bit sits just below its base month, so every later month moves down
             // one bit.
             if (pLunarMonth > GetLeapMonth(pLunarYear) && GetLeapMonth(pLunarYear) > 0) vBit--;
-            if ((gLunarMonthDay[pLunarYear - 1901] & (1 << vBit)) > 0) vMonthDays++;
+            if ((gLunarMonthDay[pLunarYear - START_YEAR] & (1 << vBit)) > 0) vMonthDays++;
             if (pLunarMonth == GetLeapMonth(pLunarYear))
             {
                 // For a leap month 4, month 4 is bit 12, leap 4 is bit 11 and month 5 is bit 10. A
                 // set bit means 30 days, a clear bit 29.
-                if ((gLunarMonthDay[pLunarYear - 1901] & (1 << (vBit - 1))) > 0)
+                if ((gLunarMonthDay[pLunarYear - START_YEAR] & (1 << (vBit - 1))) > 0)
                     vLeapDays = 30;
                 else
                     vLeapDays = 29;
@@ -518,9 +506,6 @@ namespace DORMETRO.Common
         static public int LunarYearDays(ushort pLunarYear)
         {
             // Adds up all twelve months plus the leap month. Returns 0 outside 1901 to 2050.
-            const ushort START_YEAR = 1901;
-            const ushort END_YEAR = 2050;
-
             if (pLunarYear < START_YEAR || pLunarYear > END_YEAR) return 0;
             int vYearDay = 0;
             for (ushort vMonth = 1; vMonth <= 12; vMonth++)
@@ -547,8 +532,6 @@ namespace DORMETRO.Common
         {
             // Converts a day count from Gregorian 1 January 1901 into a lunar year, month and day.
             // The count is uint, so it can never be negative, and the returned day is 1-based.
-            const ushort START_YEAR = 1901;
-
             // Span 0 falls on lunar 1900, month 11, day 11. Spans 0 to 18 give days 11 to 29 of
             // month 11, and spans 19 to 48 give days 1 to 30 of month 12. So span 49 is lunar
             // 1901, month 1, day 1.
@@ -633,10 +616,6 @@ namespace DORMETRO.Common
 
         #region "定义常数"
 
-        /// <summary>
-        /// Each method declares its own local START_YEAR and END_YEAR, so changing these two does
-        /// not change the ranges the methods check.
-        /// </summary>
         const ushort START_YEAR = 1901; //开始年份
         const ushort END_YEAR = 2050; //结束年份
         //星座
