@@ -34,8 +34,8 @@ namespace DORMETRO.Common
                 i = aRandom.Next();
                 // Parity picks the branch and the rest of i picks the character, so every digit and
                 // letter can appear.
-                if (i % 2 == 0) ch = (char)('0' + (ushort)((i / 2) % 10));
-                else ch = (char)('A' + (ushort)((i / 2) % 26));
+                if (i % 2 == 0) ch = (char)('0' + (i / 2) % 10);
+                else ch = (char)('A' + (i / 2) % 26);
 
                 strReturn += ch.ToString();
             }

@@ -31,7 +31,7 @@ namespace DORMETRO.Common
 				CryptoStream cs;
 				byte[] byt = Encoding.UTF8.GetBytes(pValue);
 				ms = new System.IO.MemoryStream();
-				cs = new CryptoStream((System.IO.Stream)ms, ct, CryptoStreamMode.Write);
+				cs = new CryptoStream(ms, ct, CryptoStreamMode.Write);
 				cs.Write(byt, 0, byt.Length);
 				cs.FlushFinalBlock();
 				cs.Close();
@@ -65,7 +65,7 @@ namespace DORMETRO.Common
 				CryptoStream cs;
 				byte[] byt = Convert.FromBase64String(pValue);
 				ms = new System.IO.MemoryStream();
-				cs = new CryptoStream((System.IO.Stream)ms, ct, CryptoStreamMode.Write);
+				cs = new CryptoStream(ms, ct, CryptoStreamMode.Write);
 				cs.Write(byt, 0, byt.Length);
 				cs.FlushFinalBlock();
 				cs.Close();
@@ -138,10 +138,9 @@ namespace DORMETRO.Common
 		public static string EncryptByRSA(string sSource, string sPublicKey)
 		{
 			RSACryptoServiceProvider myengine=new RSACryptoServiceProvider();
-			string strSource=sSource;
 			byte[] bytes;
 			myengine.FromXmlString(sPublicKey);
-			bytes=myengine.Encrypt(System.Text.Encoding.UTF8.GetBytes(strSource),false);
+			bytes=myengine.Encrypt(System.Text.Encoding.UTF8.GetBytes(sSource),false);
 			StringBuilder theString=new StringBuilder();
 			for (int i=0;i<bytes.Length;i++)
 			{
@@ -159,17 +158,16 @@ namespace DORMETRO.Common
 		{
 			RSACryptoServiceProvider myengine=new RSACryptoServiceProvider();
 			myengine.FromXmlString(sPrivateKey);
-			byte[] ss=myengine.Encrypt(System.Text.Encoding.UTF8.GetBytes("a"),false);
-			string strSource=sSource;
-			string[] sSourceArray=strSource.Split(',');
+			byte[] cipherBytes=myengine.Encrypt(System.Text.Encoding.UTF8.GetBytes("a"),false);
+			string[] sSourceArray=sSource.Split(',');
 			for (int i=0;i<sSourceArray.Length;i++)
 			{
 				if(sSourceArray[i] != "")
 				{
-					ss[i]=Byte.Parse(sSourceArray[i]); 
+					cipherBytes[i]=Byte.Parse(sSourceArray[i]); 
 				}
 			}
-			byte[] bytes=myengine.Decrypt(ss,false);
+			byte[] bytes=myengine.Decrypt(cipherBytes,false);
 			return System.Text.Encoding.UTF8.GetString(bytes);
 		}
 
