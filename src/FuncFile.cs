@@ -25,26 +25,26 @@ namespace DORMETRO.Common
 
 		public static string CreateDir(string pPath)
 		{
-			StringBuilder theFoldYear  = new System.Text.StringBuilder();
+			StringBuilder theFoldDate  = new System.Text.StringBuilder();
 			StringBuilder theFoldPath  = new System.Text.StringBuilder();
 
 			// 获取日期文件夹
-			theFoldYear.Append(System.DateTime.Today.Year.ToString());
-			theFoldYear.Append(System.DateTime.Today.Month.ToString("00"));
-			theFoldYear.Append(System.DateTime.Today.Day.ToString("00"));
+			theFoldDate.Append(System.DateTime.Today.Year.ToString());
+			theFoldDate.Append(System.DateTime.Today.Month.ToString("00"));
+			theFoldDate.Append(System.DateTime.Today.Day.ToString("00"));
 
 			theFoldPath.Append(pPath);
-			theFoldPath.Append(theFoldYear);
+			theFoldPath.Append(theFoldDate);
 
 			// 创建文件夹
-			System.IO.DirectoryInfo MyFolderInfoYear = new System.IO.DirectoryInfo(theFoldPath.ToString()); 
-			if(!MyFolderInfoYear.Exists)
+			System.IO.DirectoryInfo theFoldInfo = new System.IO.DirectoryInfo(theFoldPath.ToString()); 
+			if(!theFoldInfo.Exists)
 			{ 
-			 MyFolderInfoYear.Create(); 
+			 theFoldInfo.Create(); 
 			}
 
 			// 返回日期文件夹名称
-			return theFoldYear.ToString();
+			return theFoldDate.ToString();
 		}
 	}
 }
